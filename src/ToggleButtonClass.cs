@@ -1,0 +1,60 @@
+namespace Microsoft.Vbe.Interop.Forms {
+    using System.Runtime.InteropServices;
+    using System.Reflection;
+    
+    
+    /// <summary>
+    ///Wraps COM <see cref="ToggleButton"/> interface as <see cref="ToggleButtonClass"/> class.
+    ///</summary>
+    /// <remarks>
+    ///This class represents the <see cref="ToggleButton"/> COM interface. Members of this class require a cast to <see cref="ToggleButton"/> interface in order to be used.
+    ///</remarks>
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("Microsoft.Vbe.Interop.Forms.MdcToggleButtonEvents\0\0")]
+    [Guid("8BD21D60-EC42-11CE-9E0D-00AA006002F3")]
+    [TypeLibType(TypeLibTypeFlags.FControl)]
+    [ComImport()]
+    [DefaultMember("Value")]
+    public class ToggleButtonClass : IMdcToggleButton, ToggleButton, MdcToggleButtonEvents_Event {
+        
+        /// <summary>
+        /// MouseIcon is assigned with let semantics, passing the picture by value rather than as a
+        /// set reference.
+        /// </summary>
+        [DispId(-522)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [TypeLibFunc(((short)(4)))]
+        public virtual extern void let_MouseIcon([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture MouseIcon);
+
+        /// <summary>
+        /// Picture uses the same let semantics as MouseIcon and shares the standard picture
+        /// property DispId.
+        /// </summary>
+        [DispId(-523)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [TypeLibFunc(((short)(4)))]
+        public virtual extern void let_Picture([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture Picture);
+
+        /// <summary>
+        /// Value is the default member at DispId 0 and is passed as a VARIANT by reference, so it
+        /// can hold more than a plain boolean.
+        /// </summary>
+        [DispId(0)]
+        [TypeLibFunc(((short)(4148)))]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_Value([In()] [MarshalAs(UnmanagedType.Struct)] ref object Value);
+
+        /// <summary>
+        /// Returns the toggle state as a VARIANT; callers should check for null before converting.
+        /// </summary>
+        [DispId(0)]
+        [TypeLibFunc(((short)(4148)))]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_Value();
+    }
+}
