@@ -17,26 +17,43 @@ namespace Example {
             Console.WriteLine("text box after Cut: '{0}', clipboard: '{1}'", text.get_Value(), Server.Clipboard);
             text.Paste();
             text.Copy();
-            text.let_MouseIcon(new stdole.StdPictureClass());
-            Console.WriteLine("text box after Paste: '{0}'", text.get_Value());
+            Console.WriteLine("text box after Paste and Copy: '{0}'", text.get_Value());
+            stdole.StdPicture icon = new stdole.StdPictureClass();
+            text.let_MouseIcon(icon);
+            Console.WriteLine("text box got the icon: {0}", ((TextBoxControl)Server.Made[0]).MouseIcon == icon);
             
             ToggleButton toggle = new ToggleButton();
-            object state = true;
+            object state = null;
             toggle.set_Value(ref state);
+            toggle.let_MouseIcon(icon);
             toggle.let_Picture(new stdole.StdPictureClass());
-            Console.WriteLine("toggle button: {0}", toggle.get_Value());
+            Console.WriteLine("toggle button: {0}", toggle.get_Value() ?? "null");
             
             UserForm2 form = new UserForm2();
-            ((UserFormControl)Server.Made[Server.Made.Count - 1]).InsideWidth = 320;
+            UserFormControl host = (UserFormControl)Server.Made[2];
+            host.InsideWidth = 320;
+            form.let_MouseIcon(icon);
+            form.let_Picture(new stdole.StdPictureClass());
             form._SetScrollHeight(800);
+            form._SetScrollTop(40);
             form._SetGridX(6);
             form.Scroll(1);
+            form.Copy();
+            form.Cut();
+            form.Paste();
+            form.UndoAction();
+            form.RedoAction();
             form.Repaint();
-            int scrollHeight, gridX, insideWidth;
+            form.SetDefaultTabOrder();
+            int scrollHeight, scrollTop, gridX, insideWidth;
             form._GetScrollHeight(out scrollHeight);
+            form._GetScrollTop(out scrollTop);
             form._GetGridX(out gridX);
             form._GetInsideWidth(out insideWidth);
-            Console.WriteLine("form: scroll height {0}, grid X {1}, inside width {2}", scrollHeight, gridX, insideWidth);
+            Console.WriteLine("form: scroll height {0}, top {1}, grid X {2}, inside width {3}", scrollHeight, scrollTop, gridX, insideWidth);
+            foreach (object[] action in host.Actions) {
+                Console.WriteLine("form received {0}", string.Join(" ", action));
+            }
             
             TabStripControl strip = new TabStripControl();
             Tabs tabs = strip.Tabs;
