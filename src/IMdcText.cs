@@ -13,19 +13,19 @@ namespace Microsoft.Vbe.Interop.Forms {
     [TypeLibType(4160)]
     public interface IMdcText {
         [DispId(-522)]
-        [TypeLibFunc(((short)(4)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void let_MouseIcon([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture MouseIcon);
         
         [DispId(0)]
-        [TypeLibFunc(((short)(52)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void set_Value([In()] [MarshalAs(UnmanagedType.Struct)] ref object Value);
         
         [DispId(0)]
-        [TypeLibFunc(((short)(52)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -13,25 +13,25 @@ namespace Microsoft.Vbe.Interop.Forms {
     [TypeLibType(4160)]
     public interface IMdcToggleButton {
         [DispId(-522)]
-        [TypeLibFunc(((short)(4)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void let_MouseIcon([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture MouseIcon);
         
         [DispId(-523)]
-        [TypeLibFunc(((short)(4)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void let_Picture([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture Picture);
         
         [DispId(0)]
-        [TypeLibFunc(((short)(4148)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FImmediateBind)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void set_Value([In()] [MarshalAs(UnmanagedType.Struct)] ref object Value);
         
         [DispId(0)]
-        [TypeLibFunc(((short)(4148)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FImmediateBind)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]

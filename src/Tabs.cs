@@ -21,7 +21,7 @@ namespace Microsoft.Vbe.Interop.Forms {
         [DispId(60)]
         int Count {
             [DispId(60)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }

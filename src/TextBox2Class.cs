@@ -24,7 +24,7 @@ namespace Microsoft.Vbe.Interop.Forms {
         [DispId(-522)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [TypeLibFunc(((short)(4)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         public virtual extern void let_MouseIcon([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture MouseIcon);
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace Microsoft.Vbe.Interop.Forms {
         /// class.
         /// </summary>
         [DispId(0)]
-        [TypeLibFunc(((short)(52)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_Value([In()] [MarshalAs(UnmanagedType.Struct)] ref object Value);
@@ -41,7 +41,7 @@ namespace Microsoft.Vbe.Interop.Forms {
         /// The value comes back as a VARIANT, so callers must convert it to the type they expect.
         /// </summary>
         [DispId(0)]
-        [TypeLibFunc(((short)(52)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -24,7 +24,7 @@ namespace Microsoft.Vbe.Interop.Forms {
         [DispId(-522)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [TypeLibFunc(((short)(4)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         public virtual extern void let_MouseIcon([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture MouseIcon);
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace Microsoft.Vbe.Interop.Forms {
         [DispId(-523)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [TypeLibFunc(((short)(4)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         public virtual extern void let_Picture([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture Picture);
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Microsoft.Vbe.Interop.Forms {
         /// can hold more than a plain boolean.
         /// </summary>
         [DispId(0)]
-        [TypeLibFunc(((short)(4148)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FImmediateBind)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_Value([In()] [MarshalAs(UnmanagedType.Struct)] ref object Value);
@@ -51,7 +51,7 @@ namespace Microsoft.Vbe.Interop.Forms {
         /// Returns the toggle state as a VARIANT; callers should check for null before converting.
         /// </summary>
         [DispId(0)]
-        [TypeLibFunc(((short)(4148)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FImmediateBind)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -39,7 +39,7 @@ namespace Microsoft.Vbe.Interop.Forms {
         [DispId(-522)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [TypeLibFunc(((short)(4)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         public virtual extern void let_MouseIcon([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture MouseIcon);
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Microsoft.Vbe.Interop.Forms {
         [DispId(-523)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [TypeLibFunc(((short)(4)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         public virtual extern void let_Picture([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture Picture);
 
         /// <summary>

@@ -20,13 +20,13 @@ namespace Microsoft.Vbe.Interop.Forms {
         void _GetInsideWidth([Out()] out int InsideWidth);
         
         [DispId(-522)]
-        [TypeLibFunc(((short)(4)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void let_MouseIcon([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture MouseIcon);
         
         [DispId(-523)]
-        [TypeLibFunc(((short)(4)))]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void let_Picture([In()] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture Picture);
