@@ -10,7 +10,7 @@ namespace Microsoft.Vbe.Interop.Forms {
     /// </summary>
     [ComImport()]
     [Guid("1C522715-7358-44D1-9DF3-CE3AC0402CB9")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMdcText {
         [DispId(-522)]
         [TypeLibFunc(TypeLibFuncFlags.FBindable)]

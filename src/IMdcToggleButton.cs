@@ -10,7 +10,7 @@ namespace Microsoft.Vbe.Interop.Forms {
     /// </summary>
     [ComImport()]
     [Guid("86A45FE6-3535-49CF-A864-3F8CA95CDBCA")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMdcToggleButton {
         [DispId(-522)]
         [TypeLibFunc(TypeLibFuncFlags.FBindable)]

@@ -8,7 +8,7 @@ namespace Microsoft.Vbe.Interop.Forms {
     /// </summary>
     [ComImport()]
     [Guid("CBA70159-CD30-4909-8C8F-C38A0B07AE84")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ReturnInteger {
         [DispId(0)]
         int Value {

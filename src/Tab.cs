@@ -7,7 +7,7 @@ namespace Microsoft.Vbe.Interop.Forms {
     /// </summary>
     [ComImport()]
     [Guid("D146BCD2-B00E-4652-8423-1BBD1F70262E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface Tab {
     }
 }

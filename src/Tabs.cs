@@ -12,7 +12,7 @@ namespace Microsoft.Vbe.Interop.Forms {
     [System.Reflection.DefaultMemberAttribute("Item")]
     [ComImport()]
     [Guid("944ACF93-A1E6-11CE-8104-00AA00611080")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface Tabs : System.Collections.IEnumerable {
         /// <summary>
         /// Count is flagged hidden from browsers by its TypeLibFunc value; it stays callable

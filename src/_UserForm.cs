@@ -9,7 +9,7 @@ namespace Microsoft.Vbe.Interop.Forms {
     /// </summary>
     [ComImport()]
     [Guid("976B8EBA-4E3E-4EC5-8BB1-5228CF7D02D9")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface _UserForm {
         [DispId(1610743830)]
         [MethodImpl(MethodImplOptions.InternalCall)]
